@@ -1,0 +1,28 @@
+using biblioteca1.DataBase;
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using MySql.Data;
+using MySql.Data.MySqlClient;
+
+namespace biblioteca1.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class LoginPage : ContentPage
+    {
+        private async void ValidateDatos(object sender, EventArgs e)
+        {
+            if(string.IsNullOrEmpty(CodeUser.Text) || string.IsNullOrEmpty(Password.Text))
+            {
+                await DisplayAlert("Alerta", "Llene todos los datos solicitados", "Ok");
+            }
+            else
+            {
+                await App.Current.MainPage.DisplayAlert("Bienvenido", "Es momento del cine", "Ok");
+                await App.Current.MainPage.Navigation.PushAsync(new Views.PageAds());
+            }
+
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace biblioteca1.Views
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class RegisterPage : ContentPage
+	{
+		private async void ValidateControls(object sender, EventArgs e)
+        {
+            if(string.IsNullOrEmpty(CodeUserRegister.Text) || 
+                string.IsNullOrEmpty(PasswordRegister.Text) ||
+                    string.IsNullOrEmpty(EmailBtn.Text) || 
+                        string.IsNullOrEmpty(CareerRegister.Text) ||
+                            string.IsNullOrEmpty(PhoneRegister.Text))
+            {
+                await DisplayAlert("Registro Incompleto", "Llene todos los campos", "Ok");
+            }
+            else
+            {
+                await DisplayAlert("Registro Exitoso", "Se completo con exito el registro", "Ok");
+            }
+        }
+	}
+}
