@@ -5,6 +5,11 @@ namespace biblioteca1
 {
     public partial class App : Application
     {
+        public App()
+        {
+            MainPage = new NavigationPage(new LoginPage());
+        }
+
         protected override void OnStart()
         {            
         }

@@ -7,6 +7,16 @@ namespace biblioteca1.Views
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class RegisterPage : ContentPage
 	{
+		Entry CodeUserRegister = new Entry(), PasswordRegister = new Entry(), EmailBtn = new Entry(),
+			CareerRegister = new Entry(), PhoneRegister = new Entry();
+
+		public RegisterPage()
+		{
+			var register = new Button();
+			register.Clicked += ValidateControls;
+			Content = new StackLayout { Children = { CodeUserRegister, PasswordRegister, EmailBtn, CareerRegister, PhoneRegister, register } };
+		}
+
 		private async void ValidateControls(object sender, EventArgs e)
         {
             if(string.IsNullOrEmpty(CodeUserRegister.Text) || 

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace biblioteca1.Views
+{
+	public class PageAds : ContentPage
+	{
+	}
+}
