@@ -8,7 +8,7 @@ namespace biblioteca1.DataBase
         public MySqlConnection EstablecerConexion()
         {
             MySqlConnection conexion;
-            string conexionMysql = "SERVER=db-server.example;DATABASE=biblioteca;UID=root;PASSWORD=<password>;";
+            string conexionMysql = System.Environment.GetEnvironmentVariable("CONEXION_MYSQL");
             conexion = new MySqlConnection(conexionMysql);
             conexion.Open();
 
