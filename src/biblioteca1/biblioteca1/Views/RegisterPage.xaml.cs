@@ -7,21 +7,21 @@ namespace biblioteca1.Views
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class RegisterPage : ContentPage
 	{
-		Entry CodeUserRegister = new Entry(), PasswordRegister = new Entry(), EmailBtn = new Entry(),
+		Entry CodeUserRegister = new Entry(), PasswordRegister = new Entry(), EmailRegister = new Entry(),
 			CareerRegister = new Entry(), PhoneRegister = new Entry();
 
 		public RegisterPage()
 		{
 			var register = new Button();
 			register.Clicked += ValidateControls;
-			Content = new StackLayout { Children = { CodeUserRegister, PasswordRegister, EmailBtn, CareerRegister, PhoneRegister, register } };
+			Content = new StackLayout { Children = { CodeUserRegister, PasswordRegister, EmailRegister, CareerRegister, PhoneRegister, register } };
 		}
 
 		private async void ValidateControls(object sender, EventArgs e)
         {
             if(string.IsNullOrEmpty(CodeUserRegister.Text) || 
                 string.IsNullOrEmpty(PasswordRegister.Text) ||
-                    string.IsNullOrEmpty(EmailBtn.Text) || 
+                    string.IsNullOrEmpty(EmailRegister.Text) || 
                         string.IsNullOrEmpty(CareerRegister.Text) ||
                             string.IsNullOrEmpty(PhoneRegister.Text))
             {
